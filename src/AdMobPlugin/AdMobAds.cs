@@ -1,4 +1,3 @@
-using AdMobPlugin;
 using UnityEngine;
 
 namespace AdMobPlugin

@@ -1,8 +1,5 @@
 internal class EmptyMarker
 {
-	public EmptyMarker()
-	{
-	}
 }
 public enum AdMobAdPlacement
 {
